@@ -1,0 +1,122 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace 调用百度API翻译
+{
+    /// <summary>
+    /// Pulls the translated text out of the service's JSON reply. All twelve methods run the same
+    /// steps, so a change to the reply format has to be made in every one of them.
+    /// </summary>
+    class AnalyticalToJson
+    {
+        public string Analytical(string JsonCode)
+        {
+            // Throws JsonReaderException on empty or malformed input.
+            JObject JO1 = JObject.Parse(JsonCode);
+            // A reply without trans_result (one carrying only an error code, for example) yields
+            // null here, and the ToString call then throws. Callers get an exception rather than
+            // an empty string.
+            string A1 = JO1["trans_result"].ToString();
+            // Blanking the brackets turns the one-element trans_result array into a bare object so
+            // it can be parsed as a JObject. This holds only when the reply carries exactly one
+            // entry; two or more entries leave several objects in a row, and JObject.Parse throws
+            // on that.
+            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
+            // ToString on a string token returns its raw text without JSON quotes, so the result
+            // can be shown as is.
+            string A2 = JO2["dst"].ToString();
+            return A2;
+        }
+        /// <summary>
+        /// Same as Analytical.
+        /// </summary>
+        public string Analytical2(string JsonCode2)
+        {
+            JObject JO1 = JObject.Parse(JsonCode2);
+            string A1 = JO1["trans_result"].ToString();
+            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
+            string A2 = JO2["dst"].ToString();
+            return A2;
+        }
+        public string Analytical3(string JsonCode3)
+        {
+            JObject JO1 = JObject.Parse(JsonCode3);
+            string A1 = JO1["trans_result"].ToString();
+            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
+            string A2 = JO2["dst"].ToString();
+            return A2;
+        }
+        public string Analytical4(string JsonCode4)
+        {
+            JObject JO1 = JObject.Parse(JsonCode4);
+            string A1 = JO1["trans_result"].ToString();
+            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
+            string A2 = JO2["dst"].ToString();
+            return A2;
+        }
+        public string Analytical5(string JsonCode)
+        {
+            JObject JO1 = JObject.Parse(JsonCode);
+            string A1 = JO1["trans_result"].ToString();
+            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
+            string A2 = JO2["dst"].ToString();
+            return A2;
+        }
+        public string Analytical6(string JsonCode)
+        {
+            JObject JO1 = JObject.Parse(JsonCode);
+            string A1 = JO1["trans_result"].ToString();
+            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
+            string A2 = JO2["dst"].ToString();
+            return A2;
+        }
+        public string Analytical7(string JsonCode)
+        {
+            JObject JO1 = JObject.Parse(JsonCode);
+            string A1 = JO1["trans_result"].ToString();
+            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
+            string A2 = JO2["dst"].ToString();
+            return A2;
+        }
+        public string Analytical8(string JsonCode)
+        {
+            JObject JO1 = JObject.Parse(JsonCode);
+            string A1 = JO1["trans_result"].ToString();
+            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
+            string A2 = JO2["dst"].ToString();
+            return A2;
+        }
+        public string Analytical9(string JsonCode)
+        {
+            JObject JO1 = JObject.Parse(JsonCode);
+            string A1 = JO1["trans_result"].ToString();
+            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
+            string A2 = JO2["dst"].ToString();
+            return A2;
+        }
+        public string Analytical10(string JsonCode)
+        {
+            JObject JO1 = JObject.Parse(JsonCode);
+            string A1 = JO1["trans_result"].ToString();
+            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
+            string A2 = JO2["dst"].ToString();
+            return A2;
+        }
+        public string Analytical11(string JsonCode)
+        {
+            JObject JO1 = JObject.Parse(JsonCode);
+            string A1 = JO1["trans_result"].ToString();
+            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
+            string A2 = JO2["dst"].ToString();
+            return A2;
+        }
+        public string Analytical12(string JsonCode)
+        {
+            JObject JO1 = JObject.Parse(JsonCode);
+            string A1 = JO1["trans_result"].ToString();
+            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
+            string A2 = JO2["dst"].ToString();
+            return A2;
+        }
+    }
+}
