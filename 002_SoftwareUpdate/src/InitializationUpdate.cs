@@ -33,7 +33,7 @@ namespace SoftwareUpdate
         {
             try
             {
-                client.DownloadFile("http://updates.example/NewcloudTranslator222.XML", "Update\\NewcloudTranslator222.XML");
+                client.DownloadFile("http://updates.example/NewcloudTranslator222.XML", "Update/NewcloudTranslator222.XML");
             }
             catch
             {
@@ -44,11 +44,11 @@ namespace SoftwareUpdate
         public void LatestVersion()  //获取服务器上的版本号
         {
 
-            if (File.Exists("Update\\NewcloudTranslator222.XML"))
+            if (File.Exists("Update/NewcloudTranslator222.XML"))
             {
                 latesversion = "2.2.2.0";
             }
-            else if (!File.Exists("Update\\NewcloudTranslator222.XML"))
+            else if (!File.Exists("Update/NewcloudTranslator222.XML"))
             {
                 nnidtext = "检查更新失败";
        
@@ -62,23 +62,23 @@ namespace SoftwareUpdate
             {
                 nnidtext = "恭喜你，已经更新到最新版本";
             }
-            else if (localversion != latesversion && File.Exists("Update\\NewcloudTranslator222.XML"))
+            else if (localversion != latesversion && File.Exists("Update/NewcloudTranslator222.XML"))
             {
                 nnidtext = "发现新版本，即将下载更新补丁";
-                client.DownloadFile("http://updates.example/NewCloudTranslator2_2_2_Setup.exe", "Update\\NewCloudTranslator2_2_2_Setup.exe");
+                client.DownloadFile("http://updates.example/NewCloudTranslator2_2_2_Setup.exe", "Update/NewCloudTranslator2_2_2_Setup.exe");
 
                 //文件是否存在是关键，下载位数是枝节，下载的文件不一定要成功哦！                  
-                if (File.Exists("Update\\NewCloudTranslator2_2_2_Setup.exe"))
+                if (File.Exists("Update/NewCloudTranslator2_2_2_Setup.exe"))
                 {
                     InstallProgram install = new InstallProgram(); //实例化啊，对象，才能调用方法
                     install.InstallandDelete();
                 }
-                else if (!File.Exists("Update\\NewCloudTranslator2_2_2_Setup.exe"))
+                else if (!File.Exists("Update/NewCloudTranslator2_2_2_Setup.exe"))
                 {
 
                     for (int i = 1; i < 3; i++)    //再尝试下载2次
                     {
-                        client.DownloadFile("http://mirror.example/NewCloudTranslator2_2_2_Setup.exe", "Update\\NewCloudTranslator2_2_2_Setup.exe");   //将文件下载到Update文件夹
+                        client.DownloadFile("http://mirror.example/NewCloudTranslator2_2_2_Setup.exe", "Update/NewCloudTranslator2_2_2_Setup.exe");   //将文件下载到Update文件夹
                     }
                     nnidtext = "下载失败，请检查您的网络连接是否正常";
                 }

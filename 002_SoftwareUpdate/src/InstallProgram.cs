@@ -9,7 +9,7 @@ namespace SoftwareUpdate
         public void InstallandDelete()
         {
             KillProgram();
-            Process.Start("Update\\NewCloudTranslator2_2_2_Setup.exe");
+            Process.Start("Update/NewCloudTranslator2_2_2_Setup.exe").WaitForExit();
             JudgeInstall();
         }
 
@@ -20,13 +20,13 @@ namespace SoftwareUpdate
                 if (pro.ProcessName == "NewCloudTranslator2_2_2_Setup.exe")
                 {
                     pro.Kill();
-                    File.Delete("Update\\NewCloudTranslator2_2_2_Setup.exe");
-                    File.Delete("Update\\NewcloudTranslator222.XML");
+                    File.Delete("Update/NewCloudTranslator2_2_2_Setup.exe");
+                    File.Delete("Update/NewcloudTranslator222.XML");
                 }
                 else
                 {
-                    File.Delete("Update\\NewCloudTranslator2_2_2_Setup.exe");
-                    File.Delete("Update\\NewcloudTranslator222.XML");
+                    File.Delete("Update/NewCloudTranslator2_2_2_Setup.exe");
+                    File.Delete("Update/NewcloudTranslator222.XML");
                     return;
                 }
             }

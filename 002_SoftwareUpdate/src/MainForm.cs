@@ -30,6 +30,7 @@ namespace SoftwareUpdate
             LocalVersion.Text = su.localversion;
 
             Thread fenxi = new Thread(Judge);
+            fenxi.IsBackground = true;
             fenxi.Start();
         }
 

@@ -10,7 +10,7 @@ using System.Net.NetworkInformation;
 using System.Management;
 using System.Security.Cryptography;
 using System.Speech.Synthesis;//系统语音引用
-using System.Speech.Recognition;//语音识别
+using CommonLibrary;
 using System.Media;//系统提示音banner.
 
 namespace NewCloudTranslation

@@ -8,6 +8,7 @@ using System.Text;
 using System.Linq;
 using System.Collections.Generic;
 using System.Drawing;
+using 调用百度API翻译;
 
 namespace NewCloudTranslation
 {
@@ -462,13 +463,13 @@ namespace NewCloudTranslation
         //缓存存储
         public   void Savecache()
         {
-            if (!System.IO.File.Exists("C:\\Users\\Username\\123\\YouDaoTxtCache\\"))
+            if (!System.IO.File.Exists("C:/Users/Username/123/YouDaoTxtCache/"))
             {
-                System.IO.Directory.CreateDirectory("C:\\Users\\Username\\123\\YouDaoTxtCache\\");
+                System.IO.Directory.CreateDirectory("C:/Users/Username/123/YouDaoTxtCache/");
             }
             // The cache file name is the raw input text plus ".txt". Cachename builds the same
             // name, so both must change together or lookups will miss.
-            string name ="C:\\Users\\Username\\123\\YouDaoTxtCache\\"+ this.textContent.Text+".txt";
+            string name ="C:/Users/Username/123/YouDaoTxtCache/"+ this.textContent.Text+".txt";
             try
             {
                 // Write errors are swallowed, so an input with characters not allowed in file
@@ -484,7 +485,7 @@ namespace NewCloudTranslation
         {
             // This must match the name Savecache builds, including any line breaks or spaces in
             // the input.
-            string name = "C:\\Users\\Username\\123\\YouDaoTxtCache\\" + this.textContent.Text + ".txt";
+            string name = "C:/Users/Username/123/YouDaoTxtCache/" + this.textContent.Text + ".txt";
             if (System.IO.File.Exists(name))
             {
                 this.textResultContent.Text = System.IO.File.ReadAllText(name,Encoding.Default).ToString();

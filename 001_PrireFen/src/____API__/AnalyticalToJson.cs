@@ -28,6 +28,13 @@ namespace 调用百度API翻译
             return A2;
         }
         /// <summary>
+        /// The main window's call: the same extraction as Analytical.
+        /// </summary>
+        public string OneAnalytical(string JsonCode)
+        {
+            return Analytical(JsonCode);
+        }
+        /// <summary>
         /// Same as Analytical.
         /// </summary>
         public string Analytical2(string JsonCode2)
