@@ -148,10 +148,6 @@ namespace PrireFen
             {
                 return baiduAllKeyLanguage[25];
             }
-            else if (cb_NowLanguage.Text == baiduAllValueLanguage[26])
-            {
-                return baiduAllKeyLanguage[26];
-            }
             else
             {
                 // Text that matches no name, including empty text, gets the code at index 0 rather
@@ -269,10 +265,6 @@ namespace PrireFen
             else if (cb_TargetLanguage.Text == baiduAllValueLanguage[25])
             {
                 return baiduAllKeyLanguage[25];
-            }
-            else if (cb_TargetLanguage.Text == baiduAllValueLanguage[26])
-            {
-                return baiduAllKeyLanguage[26];
             }
             else
             {
@@ -489,14 +481,6 @@ namespace PrireFen
             {
                 return bingAllKeyLanguage[49];
             }
-            else if (cb_NowLanguage.Text == bingAllValueLanguage[50])
-            {
-                return bingAllKeyLanguage[50];
-            }
-            else if (cb_NowLanguage.Text == bingAllValueLanguage[51])
-            {
-                return bingAllKeyLanguage[51];
-            }
             else
             {
                 // Unmatched or empty source text falls back to the code at index 4 instead of
@@ -709,14 +693,6 @@ namespace PrireFen
             else if (cb_TargetLanguage.Text == bingAllValueLanguage[49])
             {
                 return bingAllKeyLanguage[49];
-            }
-            else if (cb_TargetLanguage.Text == bingAllValueLanguage[50])
-            {
-                return bingAllKeyLanguage[50];
-            }
-            else if (cb_TargetLanguage.Text == bingAllValueLanguage[51])
-            {
-                return bingAllKeyLanguage[51];
             }
             else
             {

@@ -18,6 +18,7 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using CommonLibrary;
 
 namespace PrireFen
 {
@@ -868,7 +869,7 @@ namespace PrireFen
 			}
 			md5Result.PadLeft(32, '0');
 			string bkanWord = new BaiduTranslation().TranslationMain(targetTranslation, nowTranslation, srcContent, md5Result);
-			string jsonWord = new AnalysisJson().OneAnalytical(bkanWord);
+			string jsonWord = new 调用百度API翻译.AnalyticalToJson().OneAnalytical(bkanWord);
 			textBox_Now.Text = ResourceLookup.StringTable.GetString(2714)
 				+ Environment.NewLine + jsonWord.Replace(ResourceLookup.StringTable.GetString(2762), Environment.NewLine);
 		}
