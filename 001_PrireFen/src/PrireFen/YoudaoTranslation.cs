@@ -55,8 +55,9 @@ namespace PrireFen
         /// <param name="key">return API KEY</param>
         private void GetAPIKey(out string key, out string keyfrom)
         {
-            // Reading again merges the file into the same DataSet each call, so rows changed in
-            // memory can be replaced by the file copy.
+            // Reading again replaces the rows with the file's copy each call, so rows changed in
+            // memory are replaced by the file copy.
+            ds.Clear();
             ds.ReadXml("APIkey.xml");
             key = "";
             keyfrom = "";
@@ -87,7 +88,7 @@ namespace PrireFen
                         {//如果时间超过1小时修改字典内记录数量和时间
                             // The time is written as date only, so parsing it later gives midnight
                             // and the hour test goes by the day, not the hour.
-                            dr["time"] = (DateTime.Now).ToString("yyyyMMdd");
+                            dr["time"] = (DateTime.Now).ToString("yyyy-MM-dd");
                             dr["explain"] = "0";
                         }
                         else
