@@ -1,8 +1,9 @@
 // Stand-in for the network services the programs reach, on 127.0.0.1 only. The HTTP port is used
 // as the programs' http_proxy and answers by host: the Baidu, Youdao and Microsoft translate APIs
 // (each answer is made from the request's text and target language, e.g. "[en] 你好"; it is no
-// translator) and the update server (the version file and the setup stand-in of stubs/Setup). The
-// SMTP port takes each message and stores it as a file in the mail folder.
+// translator, and Youdao refuses a request without a key) and the update server (the version file
+// and the setup stand-in of stubs/Setup). The SMTP port takes each message and stores it as a file
+// in the mail folder.
 // Usage: mono StandIn.exe [httpPort=18080] [smtpPort=2525] [mailFolder=mail]
 using System;
 using System.Collections.Specialized;
@@ -142,6 +143,8 @@ namespace StandIn
         static string Youdao(NameValueCollection query)
         {
             string q = query["q"];
+            if (string.IsNullOrEmpty(query["key"]))
+                return new XElement("youdao-fanyi", new XElement("errorCode", 50)).ToString();
             if (string.IsNullOrWhiteSpace(q))
                 return new XElement("youdao-fanyi", new XElement("errorCode", 30)).ToString();
             // Youdao tells the language itself: Chinese text goes to English, anything else to Chinese.

@@ -195,6 +195,7 @@ namespace PrireFen
             Stream st = request.GetResponse().GetResponseStream();
             StreamReader sr = new StreamReader(st, System.Text.Encoding.UTF8);
             string resultxml = sr.ReadToEnd();
+            sr.Close();
 
             TranslationResult fanyi = (TranslationResult)CommonLibrary.XML.XMLEncodeHelper.Deserialize(resultxml, typeof(TranslationResult));
             // A non-zero errorCode gives an empty string, so callers cannot tell a failure from no
@@ -251,6 +252,7 @@ namespace PrireFen
             Stream st = request.GetResponse().GetResponseStream();
             StreamReader sr = new StreamReader(st, System.Text.Encoding.UTF8);
             string resultxml = sr.ReadToEnd();
+            sr.Close();
 
             TranslationResult fanyi = (TranslationResult)CommonLibrary.XML.XMLEncodeHelper.Deserialize(resultxml, typeof(TranslationResult));
             if (fanyi.errorCode == 0)
