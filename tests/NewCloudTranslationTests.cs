@@ -315,6 +315,9 @@ namespace Tests
             Ui.Click(form, "退出ToolStripMenuItem_Click");
             Assert.True(form.IsDisposed);
             Assert.False(Field<NotifyIcon>("nfTranslation").Visible);
+            // Exiting posted the quit message that ends the program's message loop; it is taken
+            // here so that it does not end the next test's dialogs instead.
+            Application.DoEvents();
         }
 
         [Fact]

@@ -118,6 +118,8 @@ namespace Tests
         {
             WithModal(open, dialog =>
             {
+                // The file name box has the focus once the dialog is ready.
+                Assert.True(WaitFor(() => dialog.ActiveControl != null && dialog.ActiveControl.GetType() == typeof(ComboBox)));
                 dialog.ActiveControl.Text = path;
                 ((Button)dialog.AcceptButton).PerformClick();
             });
