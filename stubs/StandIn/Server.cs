@@ -76,7 +76,9 @@ namespace StandIn
 
         static void ServeHttp(NetworkStream stream)
         {
-            string[] requestLine = ReadLine(stream).Split(' ');
+            string first = ReadLine(stream);
+            if (first == null) return;
+            string[] requestLine = first.Split(' ');
             string host = null;
             string header;
             while (!string.IsNullOrEmpty(header = ReadLine(stream)))
