@@ -40,6 +40,15 @@ namespace Tests
         }
 
         [Fact]
+        public void AFailingSetupDownloadIsShownInTheWindow()
+        {
+            form.Show();
+            Update.client.Proxy = new FailingProxy(url => url.AbsolutePath.EndsWith(".exe"));
+            Ui.Click(form, "btnUpdate_Click");
+            Assert.True(Ui.WaitFor(() => Ui.Get<Label>(form, "labNNID").Text == "下载失败，请检查您的网络连接是否正常"));
+        }
+
+        [Fact]
         public void CloseClosesTheWindow()
         {
             form.Show();
@@ -78,9 +87,32 @@ namespace Tests
             Update.DownloadCheckUpdateXml();
             Update.LatestVersion();
             Update.client.Proxy = new WebProxy("http://127.0.0.1:1");
-            Assert.Throws<WebException>(() => Update.DownloadInstall());
+            Update.DownloadInstall();
+            Assert.Equal("下载失败，请检查您的网络连接是否正常", Update.nnidtext);
             Assert.Equal(runs, SetupRuns);
             File.Delete("Update/NewcloudTranslator222.XML");
+        }
+
+        [Fact]
+        public void TheSetupIsFetchedFromTheMirrorWhenTheUpdateServerFails()
+        {
+            int runs = SetupRuns;
+            Update.NowVersion();
+            Update.DownloadCheckUpdateXml();
+            Update.LatestVersion();
+            Update.client.Proxy = new FailingProxy(url => url.Host == "updates.example");
+            Update.DownloadInstall();
+            Assert.Equal(runs + 1, SetupRuns);
+            Assert.Empty(Directory.GetFiles("Update"));
+        }
+
+        class FailingProxy : IWebProxy
+        {
+            readonly Func<Uri, bool> fails;
+            public FailingProxy(Func<Uri, bool> fails) { this.fails = fails; }
+            public ICredentials Credentials { get; set; }
+            public Uri GetProxy(Uri destination) => new Uri(fails(destination) ? "http://127.0.0.1:1" : "http://127.0.0.1:18081");
+            public bool IsBypassed(Uri host) => false;
         }
     }
 }

@@ -65,7 +65,11 @@ namespace SoftwareUpdate
             else if (localversion != latesversion && File.Exists("Update/NewcloudTranslator222.XML"))
             {
                 nnidtext = "发现新版本，即将下载更新补丁";
-                client.DownloadFile("http://updates.example/NewCloudTranslator2_2_2_Setup.exe", "Update/NewCloudTranslator2_2_2_Setup.exe");
+                try
+                {
+                    client.DownloadFile("http://updates.example/NewCloudTranslator2_2_2_Setup.exe", "Update/NewCloudTranslator2_2_2_Setup.exe");
+                }
+                catch { }
 
                 //文件是否存在是关键，下载位数是枝节，下载的文件不一定要成功哦！                  
                 if (File.Exists("Update/NewCloudTranslator2_2_2_Setup.exe"))
@@ -76,11 +80,22 @@ namespace SoftwareUpdate
                 else if (!File.Exists("Update/NewCloudTranslator2_2_2_Setup.exe"))
                 {
 
-                    for (int i = 1; i < 3; i++)    //再尝试下载2次
+                    for (int i = 1; i < 3 && !File.Exists("Update/NewCloudTranslator2_2_2_Setup.exe"); i++)    //再尝试下载2次
                     {
-                        client.DownloadFile("http://mirror.example/NewCloudTranslator2_2_2_Setup.exe", "Update/NewCloudTranslator2_2_2_Setup.exe");   //将文件下载到Update文件夹
+                        try
+                        {
+                            client.DownloadFile("http://mirror.example/NewCloudTranslator2_2_2_Setup.exe", "Update/NewCloudTranslator2_2_2_Setup.exe");   //将文件下载到Update文件夹
+                        }
+                        catch { }
                     }
-                    nnidtext = "下载失败，请检查您的网络连接是否正常";
+                    if (File.Exists("Update/NewCloudTranslator2_2_2_Setup.exe"))
+                    {
+                        new InstallProgram().InstallandDelete();
+                    }
+                    else
+                    {
+                        nnidtext = "下载失败，请检查您的网络连接是否正常";
+                    }
                 }
             }
         }

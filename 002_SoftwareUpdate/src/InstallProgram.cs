@@ -17,7 +17,7 @@ namespace SoftwareUpdate
         {
             foreach (Process pro in Process.GetProcesses())
             {
-                if (pro.ProcessName == "NewCloudTranslator2_2_2_Setup.exe")
+                if (pro.ProcessName == "NewCloudTranslator2_2_2_Setup")
                 {
                     pro.Kill();
                     File.Delete("Update/NewCloudTranslator2_2_2_Setup.exe");

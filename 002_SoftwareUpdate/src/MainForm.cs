@@ -40,7 +40,8 @@ namespace SoftwareUpdate
             {
                 while (true)
                 {
-                    labNNID.Text = su.nnidtext;
+                    Invoke((MethodInvoker)delegate { labNNID.Text = su.nnidtext; });
+                    Thread.Sleep(100);
                 }
             }
             catch { }
@@ -59,20 +60,20 @@ namespace SoftwareUpdate
             }
             catch
             {
-                labNNID.Text = "没有检测到更新";
+                su.nnidtext = "没有检测到更新";
             }
 
             try
             {
                 su.LatestVersion();
             }
-            catch { labNNID.Text = "检查更新失败"; }
+            catch { su.nnidtext = "检查更新失败"; }
 
             try
             {
                 su.DownloadInstall();
             }
-            catch { labNNID.Text = "下载失败，请检查您的网络连接是否正常"; }
+            catch { su.nnidtext = "下载失败，请检查您的网络连接是否正常"; }
         }
 
         private void Form1_MouseDown_1(object sender, MouseEventArgs e)
