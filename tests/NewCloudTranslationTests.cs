@@ -55,6 +55,7 @@ namespace Tests
         public void StartMakesTheDataFolderStartsTheUpdaterAndChoosesTheEngineFromTheConnection()
         {
             Assert.NotEmpty(Start());
+            Assert.Equal("翻译", Field<Button>("btnTranslate").Text);
             Assert.True(Directory.Exists("D://my_img_tra/"));
             bool lan = NetworkInterface.GetAllNetworkInterfaces().Any(n => n.OperationalStatus == OperationalStatus.Up
                 && n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
@@ -74,7 +75,7 @@ namespace Tests
             Field<ComboBox>("cboTargetLanguage").SelectedValue = "jp";
             Content.Text = "你好\r\n世界";
             Ui.Click(form, "btnTranslate_Click_1");
-            Assert.Equal(" jp  你好世界", Result.Text);
+            Assert.Equal("[jp] 你好世界", Result.Text);
         }
 
         [Fact]
@@ -87,11 +88,11 @@ namespace Tests
             Ui.Click(form, "换行符StripMenuItem_Click");
             form.translateMain();
             Assert.Equal("不换行", option.Text);
-            Assert.Equal(" zh  a\r\nb", Result.Text);
+            Assert.Equal("[zh] a\r\nb", Result.Text);
             Ui.Click(form, "换行符StripMenuItem_Click");
             form.translateMain();
             Assert.Equal("换行符", option.Text);
-            Assert.Equal(" zh  ab", Result.Text);
+            Assert.Equal("[zh] ab", Result.Text);
         }
 
         [Fact]
@@ -117,6 +118,19 @@ namespace Tests
             form.translateMain();
             Assert.Equal("已经是最大的离线词库无该词！！！", Message.Text);
             Assert.False(File.Exists("Ydata"));
+            // A line holding a word alone is passed over, and the words after it are still found.
+            string data = File.ReadAllText("Data");
+            File.AppendAllText("Data", string.Concat(Encoding.UTF8.GetBytes("alone\nstars 星星\n").Select(b => b.ToString("x2") + "\n")));
+            try
+            {
+                Content.Text = "stars";
+                form.translateMain();
+                Assert.Equal("星星", Result.Text);
+            }
+            finally
+            {
+                File.WriteAllText("Data", data);
+            }
         }
 
         [Fact]
@@ -132,7 +146,7 @@ namespace Tests
             {
                 Result.Text = "";
                 form.translateMain();
-                Assert.Equal(" zh  cached text", Result.Text);
+                Assert.Equal("[zh] cached text", Result.Text);
                 Content.Text = "never translated " + Guid.NewGuid();
                 form.translateMain();
                 Assert.Equal("当前翻译不符或者联网信息不明", Message.Text);
@@ -217,8 +231,9 @@ namespace Tests
         }
 
         [Fact]
-        public void TheBaiduErrorReplyFailsTheJsonExtraction()
+        public void TheJsonExtractionJoinsEachLinesTranslationAndFailsOnAnErrorReply()
         {
+            Assert.Equal("[en] 你好\r\n[en] 世界", new AnalyticalToJson().Analytical12(new Translation().TranslationMain("zh", "en", "你好\n世界")));
             string reply = new Translation().TranslationMain("zh", "en", "");
             Assert.Contains("error_code", reply);
             Assert.ThrowsAny<Exception>(() => new AnalyticalToJson().OneAnalytical(reply));
@@ -236,8 +251,8 @@ namespace Tests
             Ui.Click(batch, "TranslationMenuStrip_Click");
             string[] lines = text.Text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
             Assert.Equal(14, lines.Length);
-            Assert.Equal("英语： en  你好", lines[2]);
-            Assert.Equal("文言文： wyw  你好", lines[13]);
+            Assert.Equal("英语：[en] 你好", lines[2]);
+            Assert.Equal("文言文：[wyw] 你好", lines[13]);
             Assert.True(text.ReadOnly);
             Ui.Click(batch, "清空ToolStripMenuItem_Click");
             Assert.Equal("", text.Text);

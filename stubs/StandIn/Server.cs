@@ -8,6 +8,7 @@
 using System;
 using System.Collections.Specialized;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -138,7 +139,8 @@ namespace StandIn
             {
                 from = query["from"],
                 to = query["to"],
-                trans_result = new[] { new { src = query["q"], dst = Translate(query["q"], query["to"]) } }
+                // One entry for each line of the text, as the service answers.
+                trans_result = Regex.Split(query["q"], "\r?\n").Select(line => new { src = line, dst = Translate(line, query["to"]) })
             });
         }
 

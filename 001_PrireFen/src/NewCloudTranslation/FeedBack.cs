@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Net.Mail;
 using System.Windows.Forms;
 using Newtonsoft.Json;//JSON格式转换引用
@@ -199,9 +200,10 @@ namespace NewCloudTranslation
                 // body.
                 FormAbout PKNO = new FormAbout();//用于获取版本号
                 string Iddd = PKNO.AssemblyTitle;//调用获取标题从而获取版本号
+                PKNO.Dispose();
                 string APPName = "新云翻译器";
                 string Sendemail = "feedback@mail.example";       //发送者邮箱
-                string Sendemail_pw = "YOUR_MAIL_PASSWORD";              //发送者密码
+                string Sendemail_pw = ConfigurationManager.AppSettings["Sendemail_pw"];              //发送者密码，取自配置文件
                 string Subject = "用户反馈";        //邮件主题
                 string Sendemail_NiceName = OSInformation.InformationHostName();                  //寄件人昵称
                 string Recemaile = "feedback@mail.example";               //收件人邮箱

@@ -491,7 +491,7 @@ namespace NewCloudTranslation
             this.btnTranslate.Name = "btnTranslate";
             this.btnTranslate.Size = new System.Drawing.Size(75, 28);
             this.btnTranslate.TabIndex = 20;
-            this.btnTranslate.Text = "新建文本文档";
+            this.btnTranslate.Text = "翻译";
             this.skinToolTip1.SetToolTip(this.btnTranslate, "Ctrl+T");
             this.btnTranslate.UseVisualStyleBackColor = true;
             this.btnTranslate.Click += new System.EventHandler(this.btnTranslate_Click_1);

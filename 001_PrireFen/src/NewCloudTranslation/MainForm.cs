@@ -265,11 +265,10 @@ namespace NewCloudTranslation
                     // second token is the result, and anything after the second token is ignored.
                     string[] two = _xinyunResult.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
-                    // When a key appears more than once, the first entry is kept.
-                    if (!dicCHEN.Keys.Contains(two[0]))
+                    // When a key appears more than once, the first entry is kept. A line with fewer
+                    // than two tokens holds no entry and is passed over.
+                    if (two.Length > 1 && !dicCHEN.Keys.Contains(two[0]))
                     {
-                        // A line with fewer than two tokens throws here. The catch below then
-                        // calls this method again while the offline engine is still checked.
                         dicCHEN.Add(two[0], two[1]);
                     }
                 }
@@ -816,10 +815,11 @@ namespace NewCloudTranslation
                 this.textContent.Text = System.IO.File.ReadAllText(open.FileName,Encoding.Default);
                 
             }
+            else
+                return;
             this.labsuccess.Location = new System.Drawing.Point(291, 382);
             this.labsuccess.Text = "导入文件成功"; 
-            // Translation runs on whatever text the box holds, including when the dialog was
-            // cancelled.
+            // Translation runs on the imported text; a cancelled dialog ends the import above.
             translateMain();
             labsuccess.Visible = true;
             Copytime.Start();

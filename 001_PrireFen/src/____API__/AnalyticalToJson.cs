@@ -17,14 +17,10 @@ namespace 调用百度API翻译
             // null here, and the ToString call then throws. Callers get an exception rather than
             // an empty string.
             string A1 = JO1["trans_result"].ToString();
-            // Blanking the brackets turns the one-element trans_result array into a bare object so
-            // it can be parsed as a JObject. This holds only when the reply carries exactly one
-            // entry; two or more entries leave several objects in a row, and JObject.Parse throws
-            // on that.
-            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
-            // ToString on a string token returns its raw text without JSON quotes, so the result
-            // can be shown as is.
-            string A2 = JO2["dst"].ToString();
+            // trans_result holds one entry for each line of the text; their translations are joined
+            // line by line.
+            JArray JO2 = JArray.Parse(A1);
+            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
             return A2;
         }
         /// <summary>
@@ -41,88 +37,88 @@ namespace 调用百度API翻译
         {
             JObject JO1 = JObject.Parse(JsonCode2);
             string A1 = JO1["trans_result"].ToString();
-            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
-            string A2 = JO2["dst"].ToString();
+            JArray JO2 = JArray.Parse(A1);
+            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
             return A2;
         }
         public string Analytical3(string JsonCode3)
         {
             JObject JO1 = JObject.Parse(JsonCode3);
             string A1 = JO1["trans_result"].ToString();
-            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
-            string A2 = JO2["dst"].ToString();
+            JArray JO2 = JArray.Parse(A1);
+            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
             return A2;
         }
         public string Analytical4(string JsonCode4)
         {
             JObject JO1 = JObject.Parse(JsonCode4);
             string A1 = JO1["trans_result"].ToString();
-            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
-            string A2 = JO2["dst"].ToString();
+            JArray JO2 = JArray.Parse(A1);
+            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
             return A2;
         }
         public string Analytical5(string JsonCode)
         {
             JObject JO1 = JObject.Parse(JsonCode);
             string A1 = JO1["trans_result"].ToString();
-            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
-            string A2 = JO2["dst"].ToString();
+            JArray JO2 = JArray.Parse(A1);
+            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
             return A2;
         }
         public string Analytical6(string JsonCode)
         {
             JObject JO1 = JObject.Parse(JsonCode);
             string A1 = JO1["trans_result"].ToString();
-            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
-            string A2 = JO2["dst"].ToString();
+            JArray JO2 = JArray.Parse(A1);
+            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
             return A2;
         }
         public string Analytical7(string JsonCode)
         {
             JObject JO1 = JObject.Parse(JsonCode);
             string A1 = JO1["trans_result"].ToString();
-            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
-            string A2 = JO2["dst"].ToString();
+            JArray JO2 = JArray.Parse(A1);
+            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
             return A2;
         }
         public string Analytical8(string JsonCode)
         {
             JObject JO1 = JObject.Parse(JsonCode);
             string A1 = JO1["trans_result"].ToString();
-            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
-            string A2 = JO2["dst"].ToString();
+            JArray JO2 = JArray.Parse(A1);
+            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
             return A2;
         }
         public string Analytical9(string JsonCode)
         {
             JObject JO1 = JObject.Parse(JsonCode);
             string A1 = JO1["trans_result"].ToString();
-            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
-            string A2 = JO2["dst"].ToString();
+            JArray JO2 = JArray.Parse(A1);
+            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
             return A2;
         }
         public string Analytical10(string JsonCode)
         {
             JObject JO1 = JObject.Parse(JsonCode);
             string A1 = JO1["trans_result"].ToString();
-            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
-            string A2 = JO2["dst"].ToString();
+            JArray JO2 = JArray.Parse(A1);
+            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
             return A2;
         }
         public string Analytical11(string JsonCode)
         {
             JObject JO1 = JObject.Parse(JsonCode);
             string A1 = JO1["trans_result"].ToString();
-            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
-            string A2 = JO2["dst"].ToString();
+            JArray JO2 = JArray.Parse(A1);
+            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
             return A2;
         }
         public string Analytical12(string JsonCode)
         {
             JObject JO1 = JObject.Parse(JsonCode);
             string A1 = JO1["trans_result"].ToString();
-            JObject JO2 = JObject.Parse(A1.Replace("[", " ").Replace("]", " "));
-            string A2 = JO2["dst"].ToString();
+            JArray JO2 = JArray.Parse(A1);
+            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
             return A2;
         }
     }

@@ -33,7 +33,7 @@ namespace CommonLibrary.XML
                 {
                     // Reports whether the text begins with a UTF-8 BOM character, a common cause
                     // of parse failure, to help diagnose the error.
-                    if (Xml.StartsWith(Encoding.UTF8.GetString(Encoding.UTF8.GetPreamble())))
+                    if (Xml.StartsWith(Encoding.UTF8.GetString(Encoding.UTF8.GetPreamble()), StringComparison.Ordinal))
                     {
                         hasBom = true;
                     }
