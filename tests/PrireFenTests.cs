@@ -61,10 +61,19 @@ namespace Tests
                 YoudaoTranslation youdao = new YoudaoTranslation();
                 youdao.Dictionary("one");
                 for (int i = 0; i < 10; i++) youdao.YDTranslation("two");
-                // The tenth translation drew key A again and saved the pool with A's hour restarted.
-                Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), saved().Rows[0]["time"]);
+                // The tenth translation drew key A again and saved the pool with A's hour restarted now.
+                Assert.InRange(DateTime.Now - DateTime.Parse((string)saved().Rows[0]["time"]), TimeSpan.Zero, TimeSpan.FromMinutes(1));
                 Assert.Equal("2019-01-01 00:00:00", saved().Rows[1]["time"]);
                 Assert.Equal("[zh] three", new YoudaoTranslation().YDTranslation("three"));
+            });
+            // A text of three pieces counts four a translation, so the count steps from 17 to 21 at
+            // the sixth, which draws key B and saves the pool.
+            WithKeyPool(new[] { new[] { "A", "0", "2019-01-01 00:00:00" }, new[] { "B", "0", "2019-01-01 00:00:00" } }, saved =>
+            {
+                YoudaoTranslation youdao = new YoudaoTranslation();
+                string text = string.Join(" ", Enumerable.Range(0, 100).Select(i => "w" + i.ToString("00")));
+                for (int i = 0; i < 6; i++) youdao.YDTranslation(text);
+                Assert.NotEqual("2019-01-01 00:00:00", saved().Rows[1]["time"]);
             });
         }
 
@@ -82,7 +91,7 @@ namespace Tests
         public void BaiduTranslatesWithTheCallersSignAndTheReplyIsExtracted()
         {
             string json = new BaiduTranslation().TranslationMain("zh", "en", "你好", "0123456789abcdef0123456789abcdef");
-            Assert.Equal(" en  你好", new AnalyticalToJson().OneAnalytical(json));
+            Assert.Equal("[en] 你好", new AnalyticalToJson().OneAnalytical(json));
         }
 
         [Fact]

@@ -1213,6 +1213,7 @@ namespace PrireFen
 			lab_Protocol.Size = new Size(265, 23);
 			lab_Protocol.TabIndex = 32;
 			lab_Protocol.Text = ResourceLookup.StringTable.GetString(3726);
+			lab_Protocol.Click -= lab_Protocol_Click;
 			lab_Protocol.Click += lab_Protocol_Click;
 			Controls.Add(lab_Protocol);
 		}
@@ -1294,7 +1295,7 @@ namespace PrireFen
 			if (cb_Autostart.Checked)
 			{
 				string path = Application.ExecutablePath;
-				RegistryKey rk = Registry.LocalMachine;
+				RegistryKey rk = Registry.CurrentUser;
 				RegistryKey rk2 = rk.CreateSubKey(ResourceLookup.StringTable.GetString(4046));
 				rk2.SetValue(ResourceLookup.StringTable.GetString(4140), path);
 				rk2.Close();
@@ -1303,7 +1304,7 @@ namespace PrireFen
 			else
 			{
 				string path = Application.ExecutablePath;
-				RegistryKey rk = Registry.LocalMachine;
+				RegistryKey rk = Registry.CurrentUser;
 				RegistryKey rk2 = rk.CreateSubKey(ResourceLookup.StringTable.GetString(4046));
 				rk2.DeleteValue(ResourceLookup.StringTable.GetString(4140), false);
 				rk2.Close();
@@ -1389,8 +1390,8 @@ namespace PrireFen
 			}
 			else
 			{
-				cb_TargetLanguage.Items.Add(ResourceLookup.StringTable.GetString(3574));
-				cb_NowLanguage.Items.Add(ResourceLookup.StringTable.GetString(4246));
+				cb_TargetLanguage.Items.Add(ResourceLookup.StringTable.GetString(4246));
+				cb_NowLanguage.Items.Add(ResourceLookup.StringTable.GetString(3574));
 				translationKernel = ResourceLookup.StringTable.GetString(1728);
 				rb_Youdaokernel.Checked = true;
 				cb_TargetLanguage.SelectedIndex = 0;
@@ -1498,7 +1499,7 @@ namespace PrireFen
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool IsRegeditKeyExit()
 		{
-			RegistryKey rsg = Registry.LocalMachine;
+			RegistryKey rsg = Registry.CurrentUser;
 			using (RegistryKey rk = rsg.OpenSubKey(ResourceLookup.StringTable.GetString(4046)))
 			{
 				string[] strname = rk.GetValueNames();
@@ -1530,6 +1531,7 @@ namespace PrireFen
 			tb_UserContact.Location = new Point(6, 280);
 			tb_UserContact.Font = new Font(CustomTheme.textFont, Convert.ToInt32(lootFor));
 			tb_UserContact.Size = new Size(316, 32);
+			tb_UserContact.ContextMenuStrip?.Dispose();
 			ContextMenuStrip cms = new ContextMenuStrip();
 			tb_UserContact.ContextMenuStrip = cms;
 		}
@@ -1684,6 +1686,8 @@ namespace PrireFen
 			textBox_Now.TabIndex = 10;
 			textBox_Now.ScrollBars = ScrollBars.None;
 			Controls.Add(textBox_Now);
+			textBox_Now.MouseDoubleClick -= textBox_Now_MouseDoubleClick;
+			textBox_Now.MouseDown -= textBox_Now_MouseDown;
 			textBox_Now.MouseDoubleClick += textBox_Now_MouseDoubleClick;
 			textBox_Now.MouseDown += textBox_Now_MouseDown;
 		}
@@ -1703,6 +1707,9 @@ namespace PrireFen
 			textBox_Target.TabIndex = 9;
 			textBox_Target.ScrollBars = ScrollBars.None;
 			Controls.Add(textBox_Target);
+			textBox_Target.MouseDoubleClick -= textBox_Target_MouseDoubleClick;
+			textBox_Target.KeyDown -= textBox_Target_KeyDown;
+			textBox_Target.MouseDown -= textBox_Target_MouseDown;
 			textBox_Target.MouseDoubleClick += textBox_Target_MouseDoubleClick;
 			textBox_Target.KeyDown += textBox_Target_KeyDown;
 			textBox_Target.MouseDown += textBox_Target_MouseDown;
@@ -1903,7 +1910,8 @@ namespace PrireFen
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void 剪切ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			tb.SelectAll();
+			if (tb.SelectionLength == 0)
+				tb.SelectAll();
 			tb.Cut();
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -66,13 +66,12 @@ namespace PrireFen
                 int explain = 0;
                 DateTime time = new DateTime();
                 int count = ds.Tables[0].Rows.Count;
-                // Wraps the cursor back to the first row once every key has been tried.
-                if (count == ckIndex)
-                    ckIndex = 0;
-                // The loop never wraps, so when every key from ckIndex to the end is used up it
-                // leaves key and keyfrom empty.
-                while (count > ckIndex)//遍历所有key支持循环和异常更新
+                // Every key is tried once, from the cursor on; the cursor wraps back to the first row
+                // at the end, and when every key is used up key and keyfrom stay empty.
+                for (int tried = 0; tried < count; tried++)//遍历所有key支持循环和异常更新
                 {
+                    if (count == ckIndex)
+                        ckIndex = 0;
                     DataRow dr = ds.Tables[0].Rows[ckIndex];
                     ckIndex++;//继续往下执行
                     explain = int.Parse(dr["explain"].ToString());
@@ -86,9 +85,8 @@ namespace PrireFen
                         keyfrom = dr["keyfrom"].ToString();//通过Key获取KeyFrom
                         if (DateTime.Now > (time.AddHours(1)))
                         {//如果时间超过1小时修改字典内记录数量和时间
-                            // The time is written as date only, so parsing it later gives midnight
-                            // and the hour test goes by the day, not the hour.
-                            dr["time"] = (DateTime.Now).ToString("yyyy-MM-dd");
+                            // The time is written to the second, so the hour test goes by the hour.
+                            dr["time"] = (DateTime.Now).ToString("yyyy-MM-dd HH:mm:ss");
                             dr["explain"] = "0";
                         }
                         else
@@ -114,9 +112,9 @@ namespace PrireFen
         {
             {
                 GetAPIKey(out key, out keyfrom);
-                // The pool is saved only when the count equals exactly 20; each chunk also adds to
-                // the count, so it can step past 20 and never save.
-                if (cCount == 20)//20次调用切一次API,每小时有1000的限额
+                // The pool is saved once the count reaches 20; each chunk also adds to the count, so
+                // it can step past 20.
+                if (cCount >= 20)//20次调用切一次API,每小时有1000的限额
                 {
                     timerElapsed(null, null);
                 }
