@@ -64,6 +64,7 @@ namespace Tests
                 // The tenth translation drew key A again and saved the pool with A's hour restarted now.
                 Assert.InRange(DateTime.Now - DateTime.Parse((string)saved().Rows[0]["time"]), TimeSpan.Zero, TimeSpan.FromMinutes(1));
                 Assert.Equal("2019-01-01 00:00:00", saved().Rows[1]["time"]);
+                Assert.Equal(2, saved().Rows.Count);
                 Assert.Equal("[zh] three", new YoudaoTranslation().YDTranslation("three"));
             });
             // A text of three pieces counts four a translation, so the count steps from 17 to 21 at
