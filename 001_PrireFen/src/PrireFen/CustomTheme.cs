@@ -17,7 +17,6 @@ internal class CustomTheme {
     /// Reads the font, then the theme from the same document by the same rule: any failure gives
     /// every theme value its default, which matches the default theme (caption "2" is black).
     /// </summary>
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public static void InitializationReadXml() {
         ReadThemeXml();
         try {
@@ -40,7 +39,6 @@ internal class CustomTheme {
         }
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public static void ReadThemeXml() {
         // Any failure while loading or reading the file, including a missing font or size node
         // (which throws on InnerText), replaces both values with defaults, so they never keep a

@@ -9,7 +9,6 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Speech.Synthesis;
@@ -111,7 +110,6 @@ namespace PrireFen
 		private Button nav_Control;
 		[DllImport("kernel32.dll")]
 		public static extern int SetProcessWorkingSetSize(IntPtr process, int minSize, int maxSize);
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public MainForm()
 		{	
 			StopAanhor = AnchorStyles.None;
@@ -145,18 +143,15 @@ namespace PrireFen
 		}
 		public bool DialectIndex
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return dialectIndex;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
 				dialectIndex = value;
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MainForm_Load(object sender, EventArgs e)
 		{
 			Control.CheckForIllegalCrossThreadCalls = false;
@@ -168,13 +163,11 @@ namespace PrireFen
 			textBox_Target.Focus();
 			GCTimer.Start();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MainForm_MouseMove(object sender, MouseEventArgs e)
 		{
 			MobileForm.ReleaseCapture();
 			MobileForm.SendMessage(Handle, 274, 61458, 0);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			if (softwareState)
@@ -195,12 +188,10 @@ namespace PrireFen
 				catch { }
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void form_Min_MouseEnter(object sender, EventArgs e)
 		{
 			form_Min.BackColor = Color.FromArgb(231, 231, 231);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void form_Close_MouseEnter(object sender, EventArgs e)
 		{
 			if (formTheme)
@@ -220,12 +211,10 @@ namespace PrireFen
 			}
 			form_Close.BackColor = Color.FromArgb(233, 16, 34);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void nav_Control_MouseEnter(object sender, EventArgs e)
 		{
 			nav_Control.BackColor = Color.FromArgb(231, 231, 231);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void form_Close_MouseUp(object sender, MouseEventArgs e)
 		{
 			if (softwareState)
@@ -244,13 +233,11 @@ namespace PrireFen
 				catch { }
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void form_Min_MouseUp(object sender, MouseEventArgs e)
 		{
 			Animate.AnimateWindow(Handle, 200, 589824);
 			WindowState = FormWindowState.Minimized;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void nav_Control_MouseUp(object sender, MouseEventArgs e)
 		{
 			if (nav_Control.Text == ResourceLookup.StringTable.GetString(1758))
@@ -266,12 +253,10 @@ namespace PrireFen
 				nav_Control.Text = ResourceLookup.StringTable.GetString(1758);
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void form_Min_MouseLeave(object sender, EventArgs e)
 		{
 			form_Min.BackColor = Color.Transparent;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void form_Close_MouseLeave(object sender, EventArgs e)
 		{
 			if (formTheme)
@@ -291,30 +276,25 @@ namespace PrireFen
 			}
 			form_Close.BackColor = Color.Transparent;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void nav_Control_MouseLeave(object sender, EventArgs e)
 		{
 			nav_Control.BackColor = Color.Transparent;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void form_Min_Enter(object sender, EventArgs e)
 		{
 			form_Min.Enabled = false;
 			form_Min.Enabled = true;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void form_Close_Enter(object sender, EventArgs e)
 		{
 			form_Close.Enabled = false;
 			form_Close.Enabled = true;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void nav_Control_Enter(object sender, EventArgs e)
 		{
 			nav_Control.Enabled = false;
 			nav_Control.Enabled = true;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void panel_Language_MouseEnter(object sender, EventArgs e)
 		{
 			if (formTheme)
@@ -340,7 +320,6 @@ namespace PrireFen
 				}
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void panel_Language_MouseLeave(object sender, EventArgs e)
 		{
 			if (formTheme)
@@ -366,7 +345,6 @@ namespace PrireFen
 				}
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void panel_Language_Click(object sender, EventArgs e)
 		{
 			if (!languageIndex)
@@ -400,7 +378,6 @@ namespace PrireFen
 			{
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void panel_Dialect_MouseEnter(object sender, EventArgs e)
 		{
 			if (formTheme)
@@ -426,7 +403,6 @@ namespace PrireFen
 				}
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void panel_Dialect_MouseLeave(object sender, EventArgs e)
 		{
 			if (formTheme)
@@ -452,7 +428,6 @@ namespace PrireFen
 				}
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void panel_Dialect_Click(object sender, EventArgs e)
 		{
 			if (!dialectIndex)
@@ -486,7 +461,6 @@ namespace PrireFen
 			{
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void panel_ManMade_MouseEnter(object sender, EventArgs e)
 		{
 			if (formTheme)
@@ -512,7 +486,6 @@ namespace PrireFen
 				}
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void panel_ManMade_MouseLeave(object sender, EventArgs e)
 		{
 			if (formTheme)
@@ -538,7 +511,6 @@ namespace PrireFen
 				}
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void panel_ManMade_Click(object sender, EventArgs e)
 		{
 			if (!manMadeIndex)
@@ -572,7 +544,6 @@ namespace PrireFen
 			{
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void panel_Setting_MouseEnter(object sender, EventArgs e)
 		{
 			if (formTheme)
@@ -598,7 +569,6 @@ namespace PrireFen
 				}
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void panel_Setting_MouseLeave(object sender, EventArgs e)
 		{
 			if (formTheme)
@@ -624,7 +594,6 @@ namespace PrireFen
 				}
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void panel_Setting_Click(object sender, EventArgs e)
 		{
 			if (formTheme)
@@ -664,7 +633,6 @@ namespace PrireFen
 				}
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void btn_Translation_Click(object sender, EventArgs e)
 		{
 			if (languageIndex)
@@ -686,7 +654,6 @@ namespace PrireFen
 				}
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ManMadeTranslation()
 		{
 			if (textBox_Now.Text == "")
@@ -735,7 +702,6 @@ namespace PrireFen
 				}
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void LanguageTranslation()
 		{
 			if (textBox_Target.Text == "")
@@ -781,17 +747,14 @@ namespace PrireFen
 				}
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool IsEmail(string emailStr)
 		{
 			return Regex.IsMatch(emailStr, ResourceLookup.StringTable.GetString(1968));
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool IsPhone(string phoneStr)
 		{
 			return Regex.IsMatch(phoneStr, ResourceLookup.StringTable.GetString(2172));
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendManMadeEmail()
 		{
 			try
@@ -825,7 +788,6 @@ namespace PrireFen
 				NNIDOperationHand();
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void YoudaoKernel()
 		{
 			YoudaoTranslation yt = new YoudaoTranslation();
@@ -847,7 +809,6 @@ namespace PrireFen
 			}
 			KernelDeleteTimer.Start();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void BaiduKernel()
 		{
 			nowTranslation = kl.BaiduNowValuetoKey(cb_NowLanguage);
@@ -873,7 +834,6 @@ namespace PrireFen
 			textBox_Now.Text = ResourceLookup.StringTable.GetString(2714)
 				+ Environment.NewLine + jsonWord.Replace(ResourceLookup.StringTable.GetString(2762), Environment.NewLine);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void BingKernel()
 		{
 			nowTranslation = kl.BingNowValuetoKey(cb_NowLanguage);
@@ -887,7 +847,6 @@ namespace PrireFen
 				textBox_Now.Text = BingTranslation.Translate(ResourceLookup.StringTable.GetString(2928), textBox_Target.Text, targetTranslation, nowTranslation);
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void AltatraKernel(string textTarget)
 		{
 			try
@@ -923,7 +882,6 @@ namespace PrireFen
 				NNIDOperationHand();
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DialectKernel(string textTarget)
 		{
 			try
@@ -944,7 +902,6 @@ namespace PrireFen
 				NNIDOperationHand();
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SaveCache()
 		{
 			try
@@ -962,7 +919,6 @@ namespace PrireFen
 			}
 			catch { }
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void LoadCache()
 		{
 			try
@@ -984,7 +940,6 @@ namespace PrireFen
 				NNIDOperationHand();
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void LanguageLayout()
 		{
 			languageIndex = true;
@@ -1015,7 +970,6 @@ namespace PrireFen
 			SettingHide();
 			LanguageShow();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void LanguageShow()
 		{
 			Controls.Add(textBox_Now);
@@ -1024,7 +978,6 @@ namespace PrireFen
 			Controls.Add(btn_Translation);
 			Controls.Add(cb_NowLanguage);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void LanguageHide()
 		{
 			Controls.Remove(textBox_Now);
@@ -1036,7 +989,6 @@ namespace PrireFen
 			Controls.Remove(cb_Protocol);
 			Controls.Remove(lab_Protocol);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DialectLayout()
 		{
 			dialectIndex = true;
@@ -1053,7 +1005,6 @@ namespace PrireFen
 			SettingHide();
 			LanguageShow();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ManMadeLayout()
 		{
 			manMadeIndex = true;
@@ -1074,7 +1025,6 @@ namespace PrireFen
 			btn_Translation.Text = ResourceLookup.StringTable.GetString(3616);
 			textBox_Now.ReadOnly = false;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SettingLayout()
 		{
 			SoftwareAbout();
@@ -1083,12 +1033,10 @@ namespace PrireFen
 			LanguageHide();
 			SettingShow();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SettingShow()
 		{
 			Controls.Add(panel_Setting_List);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SettingHide()
 		{
 			Controls.Remove(panel_Setting_List);
@@ -1096,7 +1044,6 @@ namespace PrireFen
 			Controls.Remove(cb_Protocol);
 			Controls.Remove(lab_Protocol);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void NavShow()
 		{
 			Size = new Size(1000, 560);
@@ -1122,7 +1069,6 @@ namespace PrireFen
 			lab_Protocol.Location = new Point(168, 489);
 			panel_Setting_List.Location = new Point(124, 69);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void NavHide()
 		{
 			Size = new Size(880, 560);
@@ -1147,7 +1093,6 @@ namespace PrireFen
 			lab_Protocol.Location = new Point(0, 489);
 			panel_Setting_List.Location = new Point(04, 69);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void translationLayout()
 		{
 			TextBox_NowTranslation();
@@ -1159,7 +1104,6 @@ namespace PrireFen
 			textBox_Now.Size = new Size(880, 400);
 			textBox_Target.Size = new Size(880, 66);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ComboBox_ContantLayout()
 		{
 			cb_Contant.Items.Clear();
@@ -1178,14 +1122,12 @@ namespace PrireFen
 			cb_Contant.SelectedIndex = 0;
 			cb_Contant.SelectionChangeCommitted += cb_End_SelectionChangeCommitted;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void cb_End_SelectionChangeCommitted(object sender, EventArgs e)
 		{
 			textBox_Target.Focus();
 		}
 
 		//邮件协议选择
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void CheckBox_Protocol()
 		{
 			cb_Protocol.FlatStyle = FlatStyle.Flat;
@@ -1201,7 +1143,6 @@ namespace PrireFen
 			cb_Protocol.CheckedChanged += cb_Protocol_CheckedChanged;
 			Controls.Add(cb_Protocol);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Label_Protocol()
 		{
 			lab_Protocol.AutoSize = true;
@@ -1217,7 +1158,6 @@ namespace PrireFen
 			lab_Protocol.Click += lab_Protocol_Click;
 			Controls.Add(lab_Protocol);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void cb_Protocol_CheckedChanged(object sender, EventArgs e)
 		{
 			if (cb_Protocol.Checked)
@@ -1229,50 +1169,42 @@ namespace PrireFen
 				btn_Translation.Enabled = false;
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void lab_Protocol_Click(object sender, EventArgs e)
 		{
 			Process.Start(ResourceLookup.StringTable.GetString(3760));
 		}
 		//翻译内核
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void rb_Youdaokernel_CheckedChanged(object sender, EventArgs e)
 		{
 			translationKernel = ResourceLookup.StringTable.GetString(1728);
 			File.WriteAllText(ResourceLookup.StringTable.GetString(3836), ResourceLookup.StringTable.GetString(1728));
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void rb_BaiduKernel_CheckedChanged(object sender, EventArgs e)
 		{
 			translationKernel = ResourceLookup.StringTable.GetString(1926);
 			File.WriteAllText(ResourceLookup.StringTable.GetString(3836), ResourceLookup.StringTable.GetString(1926));
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void rb_BingKernel_CheckedChanged(object sender, EventArgs e)
 		{
 			translationKernel = ResourceLookup.StringTable.GetString(1940);
 			File.WriteAllText(ResourceLookup.StringTable.GetString(3836), ResourceLookup.StringTable.GetString(1940));
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void rb_AltatraKernel_CheckedChanged(object sender, EventArgs e)
 		{
 			translationKernel = ResourceLookup.StringTable.GetString(1952);
 			File.WriteAllText(ResourceLookup.StringTable.GetString(3836), ResourceLookup.StringTable.GetString(1952));
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void rb_HideProgram_CheckedChanged(object sender, EventArgs e)
 		{
 			softwareState = true;
 			File.WriteAllText(ResourceLookup.StringTable.GetString(3880), ResourceLookup.StringTable.GetString(3938));
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void rb_ExitProgram_CheckedChanged(object sender, EventArgs e)
 		{
 			softwareState = false;
 			File.WriteAllText(ResourceLookup.StringTable.GetString(3880), ResourceLookup.StringTable.GetString(3950));
 		}
 		//自定义窗体主题
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void rb_DefaultTheme_CheckedChanged(object sender, EventArgs e)
 		{
 			UserCustomTheme();
@@ -1280,7 +1212,6 @@ namespace PrireFen
 			panel_Setting.BackColor = Color.Gainsboro;
 			File.WriteAllText(ResourceLookup.StringTable.GetString(3962), ResourceLookup.StringTable.GetString(4012));
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void rb_UserCustomTheme_CheckedChanged(object sender, EventArgs e)
 		{
 			UserCustomTheme();
@@ -1289,7 +1220,6 @@ namespace PrireFen
 			File.WriteAllText(ResourceLookup.StringTable.GetString(3962), ResourceLookup.StringTable.GetString(4030));
 		}
 		//开机自启
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void cb_Autostart_CheckedChanged(object sender, EventArgs e)
 		{
 			if (cb_Autostart.Checked)
@@ -1312,7 +1242,6 @@ namespace PrireFen
 			}
 		}
 		//自动更新
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void cb_AutoUpdate_CheckedChanged(object sender, EventArgs e)
 		{
 			if (!cb_AutoUpdate.Checked)
@@ -1324,7 +1253,6 @@ namespace PrireFen
 				File.WriteAllText(ResourceLookup.StringTable.GetString(4176), ResourceLookup.StringTable.GetString(4236));
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void LoadConfigFile()
 		{
 			ThemeConfig();
@@ -1333,7 +1261,6 @@ namespace PrireFen
 			AutoStartConfig();
 			AutoUpdateConfig();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void KernelConfig()
 		{
 			cb_NowLanguage.Items.Clear();
@@ -1398,7 +1325,6 @@ namespace PrireFen
 				cb_NowLanguage.SelectedIndex = 0;
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void CloseConfig()
 		{
 			if (File.Exists(ResourceLookup.StringTable.GetString(3880)))
@@ -1427,7 +1353,6 @@ namespace PrireFen
 				rb_HideProgram.Checked = true;
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ThemeConfig()
 		{
 			if (File.Exists(ResourceLookup.StringTable.GetString(3962)))
@@ -1459,7 +1384,6 @@ namespace PrireFen
 				UserCustomTheme();
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void AutoStartConfig()
 		{
 			if (IsRegeditKeyExit())
@@ -1471,7 +1395,6 @@ namespace PrireFen
 				cb_Autostart.Checked = false;
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void AutoUpdateConfig()
 		{
 			if (File.Exists(ResourceLookup.StringTable.GetString(4176)))
@@ -1496,7 +1419,6 @@ namespace PrireFen
 				cb_AutoUpdate.Checked = true;
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool IsRegeditKeyExit()
 		{
 			RegistryKey rsg = Registry.CurrentUser;
@@ -1513,7 +1435,6 @@ namespace PrireFen
 				return false;
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FeedbackLayout()
 		{
 			panel_SoftwareAbout.Visible = false;
@@ -1535,7 +1456,6 @@ namespace PrireFen
 			ContextMenuStrip cms = new ContextMenuStrip();
 			tb_UserContact.ContextMenuStrip = cms;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendFeedback()
 		{
 			string smtpMail = ResourceLookup.StringTable.GetString(2250);
@@ -1553,7 +1473,6 @@ namespace PrireFen
 				+ ResourceLookup.StringTable.GetString(4360) + Environment.NewLine + tb_FeedBack.Text
 				+ Environment.NewLine + ResourceLookup.StringTable.GetString(4374) + Environment.NewLine + tb_UserContact.Text);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void btn_Feedback_Click(object sender, EventArgs e)
 		{
 			if (btn_Feedback.Text == ResourceLookup.StringTable.GetString(4258))
@@ -1591,12 +1510,10 @@ namespace PrireFen
 				gb_About.Text = ResourceLookup.StringTable.GetString(4480);
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void btn_UpdateSoftware_Click(object sender, EventArgs e)
 		{
 			StartUpdate();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void StartUpdate()
 		{
 			DownloadVersionFile();
@@ -1627,7 +1544,6 @@ namespace PrireFen
 				}
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DownloadVersionFile()
 		{
 			try
@@ -1650,13 +1566,11 @@ namespace PrireFen
 				}
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void LocalVersion()
 		{
 			FileVersionInfo file = FileVersionInfo.GetVersionInfo(ResourceLookup.StringTable.GetString(4726));
 			localVersion = file.FileVersion;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DownloadInstallationPackage()
 		{
 			try
@@ -1670,7 +1584,6 @@ namespace PrireFen
 				NNIDOperationBeep();
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void TextBox_NowTranslation()
 		{
 			textBox_Now.BorderStyle = BorderStyle.FixedSingle;//单线
@@ -1691,7 +1604,6 @@ namespace PrireFen
 			textBox_Now.MouseDoubleClick += textBox_Now_MouseDoubleClick;
 			textBox_Now.MouseDown += textBox_Now_MouseDown;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void TextBox_TargetTranslation()
 		{
 			textBox_Target.BorderStyle = BorderStyle.FixedSingle;
@@ -1714,19 +1626,16 @@ namespace PrireFen
 			textBox_Target.KeyDown += textBox_Target_KeyDown;
 			textBox_Target.MouseDown += textBox_Target_MouseDown;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void textBox_Now_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
 			textBox_Now.SelectAll();
 			textBox_Now.Copy();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void textBox_Target_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
 			textBox_Target.SelectAll();
 			textBox_Target.Paste();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void textBox_Target_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Return)
@@ -1743,19 +1652,16 @@ namespace PrireFen
 				}
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void textBox_Now_MouseDown(object sender, MouseEventArgs e)
 		{
 			textBox_Now.Focus();
 			tb = textBox_Now;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void textBox_Target_MouseDown(object sender, MouseEventArgs e)
 		{
 			textBox_Target.Focus();
 			tb = textBox_Target;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void UserCustomTheme()
 		{
 			if (rb_DefaultTheme.Checked)
@@ -1897,71 +1803,58 @@ namespace PrireFen
 		}
 
 		//鼠标右键状态栏
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void 复制ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			tb.Copy();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void 粘贴ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			tb.Paste();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void 剪切ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			if (tb.SelectionLength == 0)
 				tb.SelectAll();
 			tb.Cut();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void 全选ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			tb.SelectAll();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void 清空ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			tb.Clear();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void 朗读ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			speechText();
 		}
 		//鼠标右键状态栏
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void 复制ToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
 			tb_FeedBack.Copy();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void 粘贴ToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
 			tb_FeedBack.Paste();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void 剪切ToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
 			tb_FeedBack.Cut();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void 全选ToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
 			tb_FeedBack.SelectAll();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void 清空ToolStripMenuItem3_Click(object sender, EventArgs e)
 		{
 			tb_FeedBack.Clear();
 		}
 		//窗体隐藏还原与菜单退出
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void nfTranslation_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
 			FormNormal();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void notifyTimer_Tick(object sender, EventArgs e)
 		{
 			notifyTimer.Interval = 50;
@@ -2002,12 +1895,10 @@ namespace PrireFen
 				}
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void 还原ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			FormNormal();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void 退出ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			notifyTimer.Enabled = false;
@@ -2020,7 +1911,6 @@ namespace PrireFen
 			{
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FormNormal()
 		{
 			Animate.AnimateWindow(Handle, 200, 524289);
@@ -2044,7 +1934,6 @@ namespace PrireFen
 					break;
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void speechText()
 		{
 			if (textBox_Now.Focused)
@@ -2058,26 +1947,22 @@ namespace PrireFen
 				else { speak.SpeakAsync(textBox_Target.Text.Trim()); };
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void NNIDOperationHand()
 		{
 			lab_Nnid.Visible = true;
 			NNIDSounds.SoundsHand();
 			nnidHideTimer.Start();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void NNIDOperationBeep()
 		{
 			lab_Nnid.Visible = true;
 			NNIDSounds.SoundsBeep();
 			nnidHideTimer.Start();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void GCTimer_Tick(object sender, EventArgs e)
 		{
 			ClearMemory();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static void ClearMemory()
 		{
 			GC.Collect();
@@ -2087,13 +1972,11 @@ namespace PrireFen
 				SetProcessWorkingSetSize(Process.GetCurrentProcess().Handle, -1, -1);
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void nnidHideTimer_Tick(object sender, EventArgs e)
 		{
 			lab_Nnid.Visible = false;
 			nnidHideTimer.Stop();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void KernelDeleteTimer_Tick(object sender, EventArgs e)
 		{
 			if (File.Exists(ResourceLookup.StringTable.GetString(1080)))
@@ -2110,7 +1993,6 @@ namespace PrireFen
 			}
 			KernelDeleteTimer.Stop();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SoftwareAbout()
 		{
 			FileInfo fileInfo = new FileInfo(ResourceLookup.StringTable.GetString(4726));
@@ -2121,12 +2003,10 @@ namespace PrireFen
 			labelCopyright.Text = ResourceLookup.StringTable.GetString(5610) + SoftwareInformation.AssemblyCopyright;
 			labelEmail.Text = ResourceLookup.StringTable.GetString(5620);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void labelOW_Click(object sender, EventArgs e)
 		{
 			Process.Start(ResourceLookup.StringTable.GetString(5672));
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
 			if ((disposing & (components != null)))
@@ -2135,7 +2015,6 @@ namespace PrireFen
 			}
 			base.Dispose(disposing);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
