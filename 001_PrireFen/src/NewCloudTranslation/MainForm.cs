@@ -204,7 +204,7 @@ namespace NewCloudTranslation
                         {
                             // The Youdao result marks line breaks with "<br>", and they are
                             // converted to CRLF. The input is trimmed before sending.
-                            string result = Translation.YouDaoTranslateTool(this.textContent.Text.Trim().ToString());
+                            string result = Translation.YouDaoTranslateTool(this.textContent.Text.Trim());
                             this.textResultContent.Text = result.Replace("<br>", "\r\n");
                             Savecache();
                         }
@@ -212,7 +212,7 @@ namespace NewCloudTranslation
                         {
                             // In this branch the result is not cached, so a later failure cannot
                             // fall back to it.
-                            this.textResultContent.Text = Translation.YouDaoTranslateTool(this.textContent.Text.Trim().ToString());
+                            this.textResultContent.Text = Translation.YouDaoTranslateTool(this.textContent.Text.Trim());
                         }
                     }
                     catch
@@ -487,7 +487,7 @@ namespace NewCloudTranslation
             string name = "C:/Users/Username/123/YouDaoTxtCache/" + this.textContent.Text + ".txt";
             if (System.IO.File.Exists(name))
             {
-                this.textResultContent.Text = System.IO.File.ReadAllText(name,Encoding.Default).ToString();
+                this.textResultContent.Text = System.IO.File.ReadAllText(name,Encoding.Default);
 
             }
             else {

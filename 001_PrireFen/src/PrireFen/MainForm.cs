@@ -926,7 +926,7 @@ namespace PrireFen
 				string xmlAddresSave = ResourceLookup.StringTable.GetString(3516) + textBox_Target.Text.Replace(Environment.NewLine, "♂") + ResourceLookup.StringTable.GetString(3538);
 				if (File.Exists(xmlAddresSave))
 				{
-					textBox_Now.Text = File.ReadAllText(xmlAddresSave, Encoding.UTF8).ToString();
+					textBox_Now.Text = File.ReadAllText(xmlAddresSave, Encoding.UTF8);
 				}
 				else
 				{
@@ -2009,7 +2009,7 @@ namespace PrireFen
 		}
 		protected override void Dispose(bool disposing)
 		{
-			if ((disposing & (components != null)))
+			if (disposing && components != null)
 			{
 				components.Dispose();
 			}

@@ -86,7 +86,7 @@ namespace PrireFen
                         if (DateTime.Now > (time.AddHours(1)))
                         {//如果时间超过1小时修改字典内记录数量和时间
                             // The time is written to the second, so the hour test goes by the hour.
-                            dr["time"] = (DateTime.Now).ToString("yyyy-MM-dd HH:mm:ss");
+                            dr["time"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                             dr["explain"] = "0";
                         }
                         else
