@@ -138,7 +138,7 @@ namespace PrireFen
                 string tempstr = "";
                 // Only text longer than 180 characters from index is split; the last piece goes
                 // whole.
-                if (index + 180 < sstr.Length)
+                if (index + length < sstr.Length)
                 {
                     tempstr = sstr.Substring(index, length);
                     // Ends the chunk at the last space so words stay whole. For example, a space
