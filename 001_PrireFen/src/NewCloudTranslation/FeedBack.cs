@@ -198,16 +198,16 @@ namespace NewCloudTranslation
             {              
                 // A FormAbout instance is created only to read its AssemblyTitle for the mail
                 // body.
-                FormAbout PKNO = new FormAbout();//用于获取版本号
-                string Iddd = PKNO.AssemblyTitle;//调用获取标题从而获取版本号
-                PKNO.Dispose();
+                FormAbout about = new FormAbout();//用于获取版本号
+                string title = about.AssemblyTitle;//调用获取标题从而获取版本号
+                about.Dispose();
                 string APPName = "新云翻译器";
                 string Sendemail = "feedback@mail.example";       //发送者邮箱
                 string Sendemail_pw = ConfigurationManager.AppSettings["Sendemail_pw"];              //发送者密码，取自配置文件
                 string Subject = "用户反馈";        //邮件主题
                 string Sendemail_NiceName = OSInformation.InformationHostName();                  //寄件人昵称
                 string Recemaile = "feedback@mail.example";               //收件人邮箱
-                string Bodyaddress = OSInformation.InformationHostName() + "反馈了一个意见" + Iddd;//邮件内容
+                string Bodyaddress = OSInformation.InformationHostName() + "反馈了一个意见" + title;//邮件内容
 
                 //取各种系统参数包括系统名称--版本--机器名之用
                 MailHelper.SendMail(APPName, Sendemail, Sendemail_pw, Sendemail_NiceName, Recemaile, Subject, Bodyaddress,

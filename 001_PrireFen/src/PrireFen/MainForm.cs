@@ -647,10 +647,10 @@ namespace PrireFen
 			else if (dialectIndex)
 			{
 				textBox_Now.Clear();
-				string[] alpha = textBox_Target.Text.Split(new string[] { "\n", "\r" }, StringSplitOptions.RemoveEmptyEntries);
-				for (int i = 0; i < alpha.Length; i++)
+				string[] lines = textBox_Target.Text.Split(new string[] { "\n", "\r" }, StringSplitOptions.RemoveEmptyEntries);
+				for (int i = 0; i < lines.Length; i++)
 				{
-					DialectKernel(alpha[i]);
+					DialectKernel(lines[i]);
 				}
 			}
 		}
@@ -728,10 +728,10 @@ namespace PrireFen
 					}
 					else if (translationKernel == ResourceLookup.StringTable.GetString(1952))
 					{
-						string[] alpha = textBox_Target.Text.Split(new string[] { "\n", "\r" }, StringSplitOptions.RemoveEmptyEntries);
-						for (int i = 0; i < alpha.Length; i++)
+						string[] lines = textBox_Target.Text.Split(new string[] { "\n", "\r" }, StringSplitOptions.RemoveEmptyEntries);
+						for (int i = 0; i < lines.Length; i++)
 						{
-							AltatraKernel(alpha[i]);
+							AltatraKernel(lines[i]);
 						}
 						return;
 					}
@@ -792,8 +792,8 @@ namespace PrireFen
 		{
 			YoudaoTranslation yt = new YoudaoTranslation();
 			FileDecryptor.myDThread(ResourceLookup.StringTable.GetString(2524), ResourceLookup.StringTable.GetString(2584), ResourceLookup.StringTable.GetString(2646));
-			string[] jzyh = textBox_Target.Text.Split('\n');
-			if (jzyh.Length == 1)
+			string[] lines = textBox_Target.Text.Split('\n');
+			if (lines.Length == 1)
 			{
 				string tra_text = textBox_Target.Text.Replace("\r", "").Replace("\n", "");
 				textBox_Now.Text += yt.Dictionary(tra_text.TrimStart().TrimEnd());
@@ -801,7 +801,7 @@ namespace PrireFen
 			}
 			else
 			{
-				foreach (string f in jzyh)
+				foreach (string f in lines)
 				{
 					textBox_Now.Text += "一级数据" + Environment.NewLine + yt.YDTranslation(f);
 					textBox_Now.Text += Environment.NewLine;
@@ -829,8 +829,8 @@ namespace PrireFen
 				md5Result += Convert.ToString(bytes_md5_enc_str[i], 16).PadLeft(2, '0');
 			}
 			md5Result.PadLeft(32, '0');
-			string bkanWord = new BaiduTranslation().TranslationMain(targetTranslation, nowTranslation, srcContent, md5Result);
-			string jsonWord = new 调用百度API翻译.AnalyticalToJson().OneAnalytical(bkanWord);
+			string jsonReply = new BaiduTranslation().TranslationMain(targetTranslation, nowTranslation, srcContent, md5Result);
+			string jsonWord = new 调用百度API翻译.AnalyticalToJson().OneAnalytical(jsonReply);
 			textBox_Now.Text = ResourceLookup.StringTable.GetString(2714)
 				+ Environment.NewLine + jsonWord.Replace(ResourceLookup.StringTable.GetString(2762), Environment.NewLine);
 		}
@@ -1444,13 +1444,13 @@ namespace PrireFen
 			tb_FeedBack.Size = new Size(314, 248);
 			tb_FeedBack.WordWrap = true;
 			tb_FeedBack.Multiline = true;
-			string lootFor = Regex.Match(CustomTheme.textFontSize, ResourceLookup.StringTable.GetString(4266)).Value;
-			tb_FeedBack.Font = new Font(CustomTheme.textFont, Convert.ToInt32(lootFor));
+			string fontSize = Regex.Match(CustomTheme.textFontSize, ResourceLookup.StringTable.GetString(4266)).Value;
+			tb_FeedBack.Font = new Font(CustomTheme.textFont, Convert.ToInt32(fontSize));
 			tb_FeedBack.ImeMode = ImeMode.Hangul;
 			tb_FeedBack.ContextMenuStrip = textFeedback_ContextMenu;
 			gb_About.Controls.Add(tb_UserContact);
 			tb_UserContact.Location = new Point(6, 280);
-			tb_UserContact.Font = new Font(CustomTheme.textFont, Convert.ToInt32(lootFor));
+			tb_UserContact.Font = new Font(CustomTheme.textFont, Convert.ToInt32(fontSize));
 			tb_UserContact.Size = new Size(316, 32);
 			tb_UserContact.ContextMenuStrip?.Dispose();
 			ContextMenuStrip cms = new ContextMenuStrip();
@@ -1539,8 +1539,8 @@ namespace PrireFen
 				{
 					lab_Nnid.Text = ResourceLookup.StringTable.GetString(4516);
 					NNIDOperationBeep();
-					Thread aaa = new Thread(DownloadInstallationPackage);
-					aaa.Start();
+					Thread downloadThread = new Thread(DownloadInstallationPackage);
+					downloadThread.Start();
 				}
 			}
 		}
@@ -1588,8 +1588,8 @@ namespace PrireFen
 		{
 			textBox_Now.BorderStyle = BorderStyle.FixedSingle;//单线
 			textBox_Now.ContextMenuStrip = textBox_ContextMenu;
-			string lootFor = Regex.Match(CustomTheme.textFontSize, ResourceLookup.StringTable.GetString(4266)).Value;
-			textBox_Now.Font = new Font(CustomTheme.textFont, Convert.ToInt32(lootFor));
+			string fontSize = Regex.Match(CustomTheme.textFontSize, ResourceLookup.StringTable.GetString(4266)).Value;
+			textBox_Now.Font = new Font(CustomTheme.textFont, Convert.ToInt32(fontSize));
 			textBox_Now.TabStop = false;
 			textBox_Now.ImeMode = ImeMode.Hangul;
 			textBox_Now.Location = new Point(120, 37);
@@ -1608,8 +1608,8 @@ namespace PrireFen
 		{
 			textBox_Target.BorderStyle = BorderStyle.FixedSingle;
 			textBox_Target.ContextMenuStrip = textBox_ContextMenu;
-			string lootFor = Regex.Match(CustomTheme.textFontSize, ResourceLookup.StringTable.GetString(4266)).Value;
-			textBox_Target.Font = new Font(CustomTheme.textFont, Convert.ToInt32(lootFor));
+			string fontSize = Regex.Match(CustomTheme.textFontSize, ResourceLookup.StringTable.GetString(4266)).Value;
+			textBox_Target.Font = new Font(CustomTheme.textFont, Convert.ToInt32(fontSize));
 			textBox_Target.ImeMode = ImeMode.Hangul;
 			textBox_Target.TabStop = false;
 			textBox_Target.Location = new Point(120, 451);
