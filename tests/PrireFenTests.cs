@@ -132,7 +132,7 @@ namespace Tests
             Encrypt(words, "words.enc", "secret");
             try
             {
-                FileDecryptor.myDThread("words.enc", ResourceLookup.StringTable.GetString(0), "secret");
+                FileDecryptor.Decrypt("words.enc", ResourceLookup.StringTable.GetString(0), "secret");
                 AltatraInfo found = new AltatraTranslation().SearchWord("hello");
                 Assert.Equal(new[] { "ho2", "he3", "hu4", "hɛ", "你好", "问候" },
                     new[] { found.Phrase, found.PhraseTranslation, found.TranslationNotes, found.Formula, found.Meaning, found.Category });
@@ -153,7 +153,7 @@ namespace Tests
             Encrypt(cells, "cells.enc", "dialect");
             try
             {
-                FileDecryptor.myDThread("cells.enc", ResourceLookup.StringTable.GetString(62), "dialect");
+                FileDecryptor.Decrypt("cells.enc", ResourceLookup.StringTable.GetString(62), "dialect");
                 AltatraInfo found = new AltatraTranslation().SearchCell("吃饭");
                 Assert.Equal("食饭|sik6 faan6", found.Cell + "|" + found.Cell3);
                 Assert.Null(new AltatraTranslation().SearchCell("睡觉").Cell);

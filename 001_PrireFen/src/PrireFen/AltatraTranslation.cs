@@ -10,7 +10,7 @@ namespace PrireFen
     /// </summary>
     class FileDecryptor
     {
-        public static void myDThread(string source, string target, string key)
+        public static void Decrypt(string source, string target, string key)
         {
             byte[] keyBytes = MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(key));
             using (Aes aes = Aes.Create())
@@ -25,7 +25,7 @@ namespace PrireFen
     }
 
     /// <summary>
-    /// 离线词库查询：词库是myDThread刚解密出的DataSet XML文件，按Word列查找
+    /// 离线词库查询：词库是Decrypt刚解密出的DataSet XML文件，按Word列查找
     /// </summary>
     class AltatraTranslation
     {

@@ -791,7 +791,7 @@ namespace PrireFen
 		private void YoudaoKernel()
 		{
 			YoudaoTranslation yt = new YoudaoTranslation();
-			FileDecryptor.myDThread(ResourceLookup.StringTable.GetString(2524), ResourceLookup.StringTable.GetString(2584), ResourceLookup.StringTable.GetString(2646));
+			FileDecryptor.Decrypt(ResourceLookup.StringTable.GetString(2524), ResourceLookup.StringTable.GetString(2584), ResourceLookup.StringTable.GetString(2646));
 			string[] lines = textBox_Target.Text.Split('\n');
 			if (lines.Length == 1)
 			{
@@ -851,7 +851,7 @@ namespace PrireFen
 		{
 			try
 			{
-				FileDecryptor.myDThread(ResourceLookup.StringTable.GetString(3012), ResourceLookup.StringTable.GetString(0), ResourceLookup.StringTable.GetString(3054));
+				FileDecryptor.Decrypt(ResourceLookup.StringTable.GetString(3012), ResourceLookup.StringTable.GetString(0), ResourceLookup.StringTable.GetString(3054));
 				string searchWord = textTarget.Trim();
 				AltatraTranslation search = new AltatraTranslation();
 				AltatraInfo word = search.SearchWord(searchWord.ToLower());
@@ -886,7 +886,7 @@ namespace PrireFen
 		{
 			try
 			{
-				FileDecryptor.myDThread(ResourceLookup.StringTable.GetString(3328), ResourceLookup.StringTable.GetString(62), ResourceLookup.StringTable.GetString(3376));
+				FileDecryptor.Decrypt(ResourceLookup.StringTable.GetString(3328), ResourceLookup.StringTable.GetString(62), ResourceLookup.StringTable.GetString(3376));
 				string searchWord = textTarget.Trim();
 				AltatraTranslation search = new AltatraTranslation();
 				AltatraInfo word = search.SearchCell(searchWord.ToLower());
