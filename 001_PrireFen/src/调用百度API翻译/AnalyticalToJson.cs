@@ -20,8 +20,7 @@ namespace 调用百度API翻译
             // trans_result holds one entry for each line of the text; their translations are joined
             // line by line.
             JArray JO2 = JArray.Parse(A1);
-            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
-            return A2;
+            return string.Join("\r\n", JO2.Values<string>("dst"));
         }
         /// <summary>
         /// The main window's call: the same extraction as Analytical.
@@ -38,88 +37,77 @@ namespace 调用百度API翻译
             JObject JO1 = JObject.Parse(JsonCode2);
             string A1 = JO1["trans_result"].ToString();
             JArray JO2 = JArray.Parse(A1);
-            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
-            return A2;
+            return string.Join("\r\n", JO2.Values<string>("dst"));
         }
         public string Analytical3(string JsonCode3)
         {
             JObject JO1 = JObject.Parse(JsonCode3);
             string A1 = JO1["trans_result"].ToString();
             JArray JO2 = JArray.Parse(A1);
-            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
-            return A2;
+            return string.Join("\r\n", JO2.Values<string>("dst"));
         }
         public string Analytical4(string JsonCode4)
         {
             JObject JO1 = JObject.Parse(JsonCode4);
             string A1 = JO1["trans_result"].ToString();
             JArray JO2 = JArray.Parse(A1);
-            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
-            return A2;
+            return string.Join("\r\n", JO2.Values<string>("dst"));
         }
         public string Analytical5(string JsonCode)
         {
             JObject JO1 = JObject.Parse(JsonCode);
             string A1 = JO1["trans_result"].ToString();
             JArray JO2 = JArray.Parse(A1);
-            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
-            return A2;
+            return string.Join("\r\n", JO2.Values<string>("dst"));
         }
         public string Analytical6(string JsonCode)
         {
             JObject JO1 = JObject.Parse(JsonCode);
             string A1 = JO1["trans_result"].ToString();
             JArray JO2 = JArray.Parse(A1);
-            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
-            return A2;
+            return string.Join("\r\n", JO2.Values<string>("dst"));
         }
         public string Analytical7(string JsonCode)
         {
             JObject JO1 = JObject.Parse(JsonCode);
             string A1 = JO1["trans_result"].ToString();
             JArray JO2 = JArray.Parse(A1);
-            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
-            return A2;
+            return string.Join("\r\n", JO2.Values<string>("dst"));
         }
         public string Analytical8(string JsonCode)
         {
             JObject JO1 = JObject.Parse(JsonCode);
             string A1 = JO1["trans_result"].ToString();
             JArray JO2 = JArray.Parse(A1);
-            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
-            return A2;
+            return string.Join("\r\n", JO2.Values<string>("dst"));
         }
         public string Analytical9(string JsonCode)
         {
             JObject JO1 = JObject.Parse(JsonCode);
             string A1 = JO1["trans_result"].ToString();
             JArray JO2 = JArray.Parse(A1);
-            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
-            return A2;
+            return string.Join("\r\n", JO2.Values<string>("dst"));
         }
         public string Analytical10(string JsonCode)
         {
             JObject JO1 = JObject.Parse(JsonCode);
             string A1 = JO1["trans_result"].ToString();
             JArray JO2 = JArray.Parse(A1);
-            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
-            return A2;
+            return string.Join("\r\n", JO2.Values<string>("dst"));
         }
         public string Analytical11(string JsonCode)
         {
             JObject JO1 = JObject.Parse(JsonCode);
             string A1 = JO1["trans_result"].ToString();
             JArray JO2 = JArray.Parse(A1);
-            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
-            return A2;
+            return string.Join("\r\n", JO2.Values<string>("dst"));
         }
         public string Analytical12(string JsonCode)
         {
             JObject JO1 = JObject.Parse(JsonCode);
             string A1 = JO1["trans_result"].ToString();
             JArray JO2 = JArray.Parse(A1);
-            string A2 = string.Join("\r\n", JO2.Values<string>("dst"));
-            return A2;
+            return string.Join("\r\n", JO2.Values<string>("dst"));
         }
     }
 }
